@@ -16,6 +16,11 @@ namespace DalteNo.Droid
         AutoVerify = true, Categories = new[] { "android.intent.category.BROWSABLE", "android.intent.category.DEFAULT" })]
     public class MainActivity : RelesysMainActivity
     {
+        public MainActivity()
+        {
+            PlatformService.Constants = new PlatformConstants();
+        }
+
         // Supplies the status bar icon used for notifications.
         public override int GetNotificationIconId()
         {
